@@ -102,7 +102,7 @@ namespace WhiteMacro.Common
             public const string KeyInput = "KeyInput";
             public const string TextPaste = "TextPaste";
             public const string Pause = "Pause";
-            public const string AppliStart = "AppliStart";
+            public const string AppliStart = "AppliRun";
             public const string AppliQuit = "AppliQuit";
             public const string Maximize = "Maximize";
             public const string Minimize = "Minimize";

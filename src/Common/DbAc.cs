@@ -16,7 +16,8 @@ namespace WhiteMacro.Common
         /// 検索実行(戻り値あり)
         /// </summary>
         /// <param name="pSql"></param>
-        public static WmDtTbl ExecuteRetQuery(string pSql)
+        /// <param name="pParams">SQLのパラメータ</param>
+        public static WmDtTbl ExecuteRetQuery(string pSql, params SQLiteParameter[] pParams)
         {
             SQLiteConnection  Sqlcon = new SQLiteConnection();
             SQLiteCommand     Sqlcmd = new SQLiteCommand();
@@ -27,6 +28,7 @@ namespace WhiteMacro.Common
                 try {
                     Sqlcmd.Connection = Sqlcon;
                     Sqlcmd.CommandText = pSql;
+                    Sqlcmd.Parameters.AddRange(pParams);
                     Ada.SelectCommand = Sqlcmd;
                     Ada.Fill(retDt);
                 }
@@ -44,7 +46,8 @@ namespace WhiteMacro.Common
         /// 実行クエリ(戻り値なし)
         /// </summary>
         /// <param name="pSql"></param>
-        public static bool ExecuteNonQuery(string pSql)
+        /// <param name="pParams">SQLのパラメータ</param>
+        public static bool ExecuteNonQuery(string pSql, params SQLiteParameter[] pParams)
         {
             bool retBl = false;
             using (SQLiteCommand Sqlcmd = new SQLiteCommand()) {
@@ -56,6 +59,7 @@ namespace WhiteMacro.Common
                     Sqlcmd.Connection = sqlCon;
                     Sqlcmd.Transaction = tran;
                     Sqlcmd.CommandText = pSql;
+                    Sqlcmd.Parameters.AddRange(pParams);
                     Sqlcmd.ExecuteNonQuery();
                     tran.Commit();
                     retBl = true;

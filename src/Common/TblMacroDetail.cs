@@ -1,5 +1,6 @@
 using System;
 using WhiteMacro.Common;
+using WhiteMacro.Data;
 
 namespace WhiteMacro.Common
 {

@@ -279,6 +279,7 @@ namespace WhiteMacro.Main.View
             this.Menu_TextPaste.Name = "Menu_TextPaste";
             this.Menu_TextPaste.Size = new System.Drawing.Size(168, 22);
             this.Menu_TextPaste.Text = "テキスト貼付(&P)";
+            this.Menu_TextPaste.Click += new System.EventHandler(this.ToolStripMenuItem_TextPaste_Click);
             // 
             // Menu_DelCommand
             // 
@@ -303,24 +304,28 @@ namespace WhiteMacro.Main.View
             this.Menu_Appli_Start.Name = "Menu_Appli_Start";
             this.Menu_Appli_Start.Size = new System.Drawing.Size(152, 22);
             this.Menu_Appli_Start.Text = "起動(&S)";
+            this.Menu_Appli_Start.Click += new System.EventHandler(this.ToolStripMenuItem_Appli_Start_Click);
             // 
             // Menu_Appli_Quit
             // 
             this.Menu_Appli_Quit.Name = "Menu_Appli_Quit";
             this.Menu_Appli_Quit.Size = new System.Drawing.Size(152, 22);
             this.Menu_Appli_Quit.Text = "終了(&Q)";
+            this.Menu_Appli_Quit.Click += new System.EventHandler(this.ToolStripMenuItem_Appli_Quit_Click);
             // 
             // Menu_Appli_Maximize
             // 
             this.Menu_Appli_Maximize.Name = "Menu_Appli_Maximize";
             this.Menu_Appli_Maximize.Size = new System.Drawing.Size(152, 22);
             this.Menu_Appli_Maximize.Text = "最大化(&X)";
+            this.Menu_Appli_Maximize.Click += new System.EventHandler(this.ToolStripMenuItem_Appli_Maximize_Click);
             // 
             // Menu_Appli_Minimize
             // 
             this.Menu_Appli_Minimize.Name = "Menu_Appli_Minimize";
             this.Menu_Appli_Minimize.Size = new System.Drawing.Size(152, 22);
             this.Menu_Appli_Minimize.Text = "最小化(&N)";
+            this.Menu_Appli_Minimize.Click += new System.EventHandler(this.ToolStripMenuItem_Appli_Minimize_Click);
             // 
             // Menu_Arrange
             // 

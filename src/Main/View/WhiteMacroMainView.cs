@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WhiteMacro.Common;
 using WhiteMacro.Common.View;
+using WhiteMacro.Data;
 using WhiteMacro.Main.Model;
 
 namespace WhiteMacro.Main.View
@@ -23,16 +24,18 @@ namespace WhiteMacro.Main.View
         public int mMainListSelectedIndex = -1;
 
         /// <summary>
-        /// The designer must build the controls before anything below touches them. The grid,
-        /// buttons and model all depend on InitializeComponent having run.
+        /// The designer must build the controls before anything below touches them. The grid and
+        /// buttons depend on InitializeComponent having run; the model only keeps this form, and is
+        /// made first because the resize and move handlers can already fire while the designer
+        /// code scales the form.
         /// </summary>
         public WhiteMacroMainView()
         {
+            this.model = new WhiteMacroMainModel(this);
+
             this.InitializeComponent();
 
             WhiteMacroMainView.view = this;
-
-            this.model = new WhiteMacroMainModel(this);
 
             // The designer leaves the grid visible, so this line sets its hidden state at startup.
             WhiteMacroMainView.View.dataGridView.Visible = false;
