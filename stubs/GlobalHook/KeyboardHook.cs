@@ -39,7 +39,7 @@ public class KeyboardHook : IDisposable
     internal void Raise(KeyboardHookedEventArgs e)
     {
         if (mContext == null) Fire(e);
-        else mContext.Send(_ => Fire(e), null);
+        else XRecordHook.Send(mContext, () => Fire(e));
     }
 
     private void Fire(KeyboardHookedEventArgs e)
@@ -78,7 +78,7 @@ public class MouseHook : IDisposable
     internal void Raise(MouseHookedEventArgs e)
     {
         if (mContext == null) Fire(e);
-        else mContext.Send(_ => Fire(e), null);
+        else XRecordHook.Send(mContext, () => Fire(e));
     }
 
     private void Fire(MouseHookedEventArgs e)

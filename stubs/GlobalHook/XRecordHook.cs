@@ -25,6 +25,16 @@ internal static class XRecordHook
     public static void Remove(KeyboardHook pHook) { lock (mLock) { mKeyboardHooks.Remove(pHook); } }
     public static void Remove(MouseHook pHook) { lock (mLock) { mMouseHooks.Remove(pHook); } }
 
+    /// <summary>
+    /// Runs the event on the thread that installed the hook. A failure there (or a thread whose
+    /// windows are gone) is reported and the event dropped, so the shared reader thread goes on.
+    /// </summary>
+    public static void Send(SynchronizationContext pContext, Action pAction)
+    {
+        try { pContext.Send(_ => pAction(), null); }
+        catch (Exception ex) { Console.Error.WriteLine(ex); }
+    }
+
     private static void Run()
     {
         lock (mLock)

@@ -91,9 +91,19 @@ namespace WhiteMacro.Main.Model
             view.Close();
         }
 
+        /// <summary>
+        /// README.txtを関連付けられたプログラムで開く。Mono(Linux)のシェル実行は文書を開かないので、xdg-openに任せる。
+        /// </summary>
         public void Menu_ReadMe_Click()
         {
-            Process.Start(ComCst.Path.ReadMe);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", System.IO.Path.GetFullPath(ComCst.Path.ReadMe.Replace('\\', '/')));
+            }
+            else
+            {
+                Process.Start(ComCst.Path.ReadMe);
+            }
         }
 
         public void Menu_Arrange_RightUp_Click()

@@ -99,6 +99,16 @@ namespace WhiteMacro.Main.ViewModel
         }
 
         /// <summary>
+        /// 値を入れてから行を加える(加えた時点で選択変更が起きるため)
+        /// </summary>
+        protected void AddRow(params object[] pValues)
+        {
+            DataGridViewRow row = new DataGridViewRow();
+            row.CreateCells(this.view.dataGridView, pValues);
+            this.view.dataGridView.Rows.Add(row);
+        }
+
+        /// <summary>
         /// DataGridViewの名称を返します。
         /// </summary>
         public string GetName()

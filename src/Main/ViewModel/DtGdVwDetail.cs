@@ -19,7 +19,7 @@ namespace WhiteMacro.Main.ViewModel
         /// </summary>
         public override void SetValue(Dictionary<string, object> pRecord)
         {
-            this.view.dataGridView.Rows.Add(pRecord["func_seq"], pRecord["time_seq"], pRecord["interval"], pRecord["function"],
+            AddRow(pRecord["func_seq"], pRecord["time_seq"], pRecord["interval"], pRecord["function"],
                                             pRecord["operate"], pRecord["detail_01"], pRecord["detail_02"], pRecord["detail_03"],
                                             pRecord["cnt"]);
         }

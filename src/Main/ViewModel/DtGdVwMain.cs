@@ -20,7 +20,7 @@ namespace WhiteMacro.Main.ViewModel
         public override void SetValue(Dictionary<string, object> pRecord)
         {
             string macroID = pRecord["macro_id"].ToString();
-            this.view.dataGridView.Rows.Add(macroID, pRecord["list_order"],
+            AddRow(macroID, pRecord["list_order"],
                                             ComFnc.MacroIDToDateTime(macroID).ToString("yyyy/MM/dd HH:mm:ss"),
                                             pRecord["remarks"], pRecord["loop_count"], pRecord["play_speed"], pRecord["place_position"]);
         }
