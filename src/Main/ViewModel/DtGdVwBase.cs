@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
 using WhiteMacro.Common;
+using WhiteMacro.Data;
 using WhiteMacro.Main.View;
 
 namespace WhiteMacro.Main.ViewModel
@@ -106,6 +108,27 @@ namespace WhiteMacro.Main.ViewModel
             DataGridViewRow row = new DataGridViewRow();
             row.CreateCells(this.view.dataGridView, pValues);
             this.view.dataGridView.Rows.Add(row);
+        }
+
+        /// <summary>
+        /// 読み込んだデータを書式から作り直して表示し、指定行を選択する
+        /// </summary>
+        protected void ShowData(WmDtTbl pData, int pSelectedIndex, int pTopIndex)
+        {
+            ResetData();
+            SetFormat();
+
+            this.view.mLoadedData = pData;
+            foreach (DataRow row in pData.Rows)
+            {
+                SetValue(pData.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => row[c]));
+            }
+
+            if (GetRowsCount() != 0)
+            {
+                SetEnsureVisible(Math.Max(0, Math.Min(pTopIndex, GetRowsCount() - 1)));
+                SetSelectedRow(Math.Min(pSelectedIndex, GetRowsCount() - 1));
+            }
         }
 
         /// <summary>

@@ -1,11 +1,7 @@
-using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 
 using WhiteMacro.Common;
-using WhiteMacro.Data;
 
 namespace WhiteMacro.Main.ViewModel
 {
@@ -45,21 +41,7 @@ namespace WhiteMacro.Main.ViewModel
         /// </summary>
         public override void DataLoad(Dictionary<string, string> pParam, int pSelectedIndex, int pTopIndex)
         {
-            ResetData();
-            SetFormat();
-
-            WmDtTbl data = new TblMacroDetail().SqlSel_MacroDetail(pParam["macro_id"]);
-            this.view.mLoadedData = data;
-            foreach (DataRow row in data.Rows)
-            {
-                SetValue(data.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => row[c]));
-            }
-
-            if (GetRowsCount() != 0)
-            {
-                SetEnsureVisible(Math.Max(0, Math.Min(pTopIndex, GetRowsCount() - 1)));
-                SetSelectedRow(Math.Min(pSelectedIndex, GetRowsCount() - 1));
-            }
+            ShowData(new TblMacroDetail().SqlSel_MacroDetail(pParam["macro_id"]), pSelectedIndex, pTopIndex);
         }
 
         /// <summary>

@@ -74,15 +74,16 @@ namespace WhiteMacro.WmKeyPaste.View
         /// </summary>
         public WmKeyPasteView()
         {
+            // The model only keeps this form; it is made first because the resize handler can
+            // already fire while InitializeComponent scales the form, and the controls exist by
+            // the time the model's handlers run.
+            model = new WmKeyPasteModel(this);
+
             InitializeComponent();
 
             // Each new instance replaces the shared one, so View returns the most recently
             // constructed window. Before any instance exists, it returns null.
             view = this;
-
-            // The model is created after InitializeComponent, so the controls already exist when
-            // it receives this form.
-            model = new WmKeyPasteModel(this);
         }
         #endregion
 
