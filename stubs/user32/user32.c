@@ -34,10 +34,31 @@ int SetCursorPos(int x, int y)
     return 1;
 }
 
+/* With a window manager; a bare Xvfb has none. */
+static int has_window_manager(Display *dpy)
+{
+    return XGetSelectionOwner(dpy, XInternAtom(dpy, "WM_S0", False)) != None;
+}
+
+/* The top-level window (a child of the root) under the pointer. */
+static Window window_under_pointer(Display *dpy)
+{
+    Window root, child;
+    int rx, ry, wx, wy;
+    unsigned int mask;
+    XQueryPointer(dpy, DefaultRootWindow(dpy), &root, &child, &rx, &ry, &wx, &wy, &mask);
+    return child;
+}
+
 void mouse_event(unsigned int flags, unsigned int dx, unsigned int dy, unsigned int data, unsigned long extra)
 {
     Display *dpy = display();
     if (dpy == NULL) return;
+    /* A press activates the window under it, as on Windows; without a window manager do it here. */
+    if ((flags & (MOUSEEVENTF_LEFTDOWN | MOUSEEVENTF_RIGHTDOWN)) && !has_window_manager(dpy)) {
+        Window w = window_under_pointer(dpy);
+        if (w != None) XSetInputFocus(dpy, w, RevertToPointerRoot, CurrentTime);
+    }
     if (flags & MOUSEEVENTF_LEFTDOWN) XTestFakeButtonEvent(dpy, 1, True, CurrentTime);
     if (flags & MOUSEEVENTF_LEFTUP) XTestFakeButtonEvent(dpy, 1, False, CurrentTime);
     if (flags & MOUSEEVENTF_RIGHTDOWN) XTestFakeButtonEvent(dpy, 3, True, CurrentTime);
@@ -71,7 +92,8 @@ void *GetForegroundWindow(void)
     int revert;
     if (dpy == NULL) return 0;
     XGetInputFocus(dpy, &focus, &revert);
-    if (focus == None || focus == PointerRoot) return 0;
+    if (focus == PointerRoot) focus = window_under_pointer(dpy);
+    if (focus == None) return 0;
     for (;;) {
         if (!XQueryTree(dpy, focus, &root, &parent, &children, &count)) return 0;
         if (children != NULL) XFree(children);
@@ -92,7 +114,7 @@ int ShowWindow(void *hwnd, int cmd)
         XMoveResizeWindow(dpy, w, 0, 0, DisplayWidth(dpy, screen), DisplayHeight(dpy, screen));
     } else if (cmd == SW_MINIMIZE) {
         /* With a window manager iconify; with none (a bare Xvfb) unmap the window. */
-        if (XGetSelectionOwner(dpy, XInternAtom(dpy, "WM_S0", False)) != None) XIconifyWindow(dpy, w, screen);
+        if (has_window_manager(dpy)) XIconifyWindow(dpy, w, screen);
         else XUnmapWindow(dpy, w);
     } else {
         return 0;

@@ -89,6 +89,7 @@ namespace WhiteMacro.WmEdit.View
             // 
             this.button_OK.DialogResult = System.Windows.Forms.DialogResult.Yes;
             this.button_OK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_OK.Font = new System.Drawing.Font("メイリオ", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.button_OK.Location = new System.Drawing.Point(198, 80);
             this.button_OK.Name = "button_OK";
             this.button_OK.Size = new System.Drawing.Size(61, 26);
@@ -101,6 +102,7 @@ namespace WhiteMacro.WmEdit.View
             // 
             this.button_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.button_Cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_Cancel.Font = new System.Drawing.Font("メイリオ", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.button_Cancel.Location = new System.Drawing.Point(269, 80);
             this.button_Cancel.Name = "button_Cancel";
             this.button_Cancel.Size = new System.Drawing.Size(61, 26);
