@@ -198,6 +198,27 @@ namespace WhiteMacro.Tests
         }
 
         [Fact]
+        public void Edit_OrderPastTheEnd_MovesMacroLastAndRenumbers()
+        {
+            TestUi.Run(() =>
+            {
+                WhiteMacroMainView view = StartWithThreeMacros();
+                view.ImgBtnMacroList.PerformClick();
+
+                TestUi.OnDialog(dialog =>
+                {
+                    WmEditView.View.numericUpDown.Value = 9;
+                    TestUi.Find<Button>(dialog, "button_OK").PerformClick();
+                });
+                view.ImgBtnEdit.PerformClick();
+
+                Assert.Equal(new[] { "second", "third", "first" }, Titles());
+                Assert.Equal("1,2,3", string.Join(",", TestUi.Query("select list_order from list_data order by list_order").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+                Assert.Equal("first", new DtGdVwMain().GetSelectedRowData("Title"));
+            });
+        }
+
+        [Fact]
         public void Edit_EscapeChangesNothing()
         {
             TestUi.Run(() =>
