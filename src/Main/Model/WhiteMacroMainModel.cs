@@ -164,18 +164,59 @@ namespace WhiteMacro.Main.Model
             EventRecord.GetInstance().Stop();
             ComGlobal.SetFuncStatus(ComGlobal.FuncStatus.NONE);
 
-            // 記録前の位置へ戻し、新しいマクロ(一覧の最後)を選択する
-            view.Top = ComGlobal.gAppInfo.Top;
-            view.Left = ComGlobal.gAppInfo.Left;
+            // 新しいマクロ(一覧の最後)を選択し、記録前の位置へ戻す
             int index = (RecordWork.GetRowsCount() > 0) ? int.MaxValue : ComGlobal.GetMainListSelectedIndex();
             new DtGdVwMain().DataLoad(null, index, int.MaxValue);
+            ReturnFromPlacePosition();
+            imgBtnMan.Initial();
+            imgBtnMan.StopRecordComplete();
+            ComGlobal.gWmShortCutModel.DispStatus();
+        }
+
+        /// <summary>
+        /// 記録・再生の開始時：リストを閉じて選択マクロの配置へ移す(元の位置はgAppInfoに残す)
+        /// </summary>
+        public void MoveToPlacePosition()
+        {
+            // If the list is open it is closed, so that the window is at its compact size before
+            // it is placed and measured.
+            ComGlobal.gAppInfo.ListOpen = new FormMain().IsListStatusOpen();
+            if (ComGlobal.gAppInfo.ListOpen)
+            {
+                Menu_Eject_Click();
+            }
+
+            ComGlobal.gAppInfo.Top = view.Top;
+            ComGlobal.gAppInfo.Left = view.Left;
+
+            switch (new FormMain().GetPlacePosition())
+            {
+                case "右上":
+                    Menu_Arrange_RightUp_Click();  // 位置調整
+                    break;
+                case "右下":
+                    Menu_Arrange_RightDw_Click();  // 位置調整
+                    break;
+                case "左上":
+                    Menu_Arrange_LeftUp_Click();  // 位置調整
+                    break;
+                case "左下":
+                    Menu_Arrange_LeftDw_Click();  // 位置調整
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 記録・再生の終了時：元の位置へ戻し、開いていたリストを開き直す
+        /// </summary>
+        public void ReturnFromPlacePosition()
+        {
+            view.Top = ComGlobal.gAppInfo.Top;
+            view.Left = ComGlobal.gAppInfo.Left;
             if (ComGlobal.gAppInfo.ListOpen)
             {
                 Menu_MacroList_Click();
             }
-            imgBtnMan.Initial();
-            imgBtnMan.StopRecordComplete();
-            ComGlobal.gWmShortCutModel.DispStatus();
         }
 
         public void Menu_Play_Click()
