@@ -1,6 +1,8 @@
 // Host stand-in (stubs/): the global low-level hooks that WhiteMacro takes from Windows, done on an
 // X server. One shared background thread reads the X RECORD extension (device events KeyPress to
 // MotionNotify) and hands each event to the KeyboardHook and MouseHook objects that are alive.
+// When the last hook is disposed the context is disabled, so the thread ends (as unhooking does on
+// Windows) and the process can exit; the next hook starts a new one.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -15,6 +17,8 @@ internal static class XRecordHook
     private static readonly List<MouseHook> mMouseHooks = new List<MouseHook>();
     private static Thread mThread;
     private static IntPtr mDisplay;
+    private static UIntPtr mContext;
+    private static readonly ManualResetEvent mEnabled = new ManualResetEvent(false);
     private static RecordCallback mCallback = OnRecord;
     private static bool mAltDown;
 
@@ -22,8 +26,17 @@ internal static class XRecordHook
 
     public static void Add(KeyboardHook pHook) { lock (mLock) { mKeyboardHooks.Add(pHook); } Run(); }
     public static void Add(MouseHook pHook) { lock (mLock) { mMouseHooks.Add(pHook); } Run(); }
-    public static void Remove(KeyboardHook pHook) { lock (mLock) { mKeyboardHooks.Remove(pHook); } }
-    public static void Remove(MouseHook pHook) { lock (mLock) { mMouseHooks.Remove(pHook); } }
+    public static void Remove(KeyboardHook pHook) { lock (mLock) { mKeyboardHooks.Remove(pHook); Stop(); } }
+    public static void Remove(MouseHook pHook) { lock (mLock) { mMouseHooks.Remove(pHook); Stop(); } }
+
+    private static void Stop()
+    {
+        if (mThread == null || mKeyboardHooks.Count > 0 || mMouseHooks.Count > 0) return;
+        mEnabled.WaitOne();   // a disable that reaches the server before the enable would be lost
+        XRecordDisableContext(mDisplay, mContext);
+        XFlush(mDisplay);
+        mThread = null;
+    }
 
     /// <summary>
     /// Runs the event on the thread that installed the hook. A failure there (or a thread whose
@@ -50,8 +63,16 @@ internal static class XRecordHook
             IntPtr[] ranges = { range };
             UIntPtr context = XRecordCreateContext(control, 0, clients, 1, ranges, 1);
             XSync(control, false);
+            XKeycodeToKeysym(control, 8, 0);   // loads the keymap now, not on the reader thread
             mDisplay = control;
-            mThread = new Thread(() => XRecordEnableContext(data, context, mCallback, IntPtr.Zero));
+            mContext = context;
+            mEnabled.Reset();
+            mThread = new Thread(() =>
+            {
+                XRecordEnableContext(data, context, mCallback, control);
+                XCloseDisplay(data);
+                XCloseDisplay(control);
+            });
             mThread.IsBackground = true;
             mThread.Start();
         }
@@ -61,6 +82,7 @@ internal static class XRecordHook
     {
         int category = Marshal.ReadInt32(pData, 3 * IntPtr.Size);
         IntPtr wire = Marshal.ReadIntPtr(pData, 3 * IntPtr.Size + 8);
+        if (category == 4) mEnabled.Set();               // XRecordStartOfData
         if (category == 0 && wire != IntPtr.Zero)       // XRecordFromServer
         {
             int type = Marshal.ReadByte(wire, 0) & 0x7f;
@@ -69,7 +91,7 @@ internal static class XRecordHook
             int y = Marshal.ReadInt16(wire, 22);
             if (type == KeyPress || type == KeyRelease)
             {
-                ulong keysym = XKeycodeToKeysym(mDisplay, (byte)detail, 0).ToUInt64();
+                ulong keysym = XKeycodeToKeysym(pClosure, (byte)detail, 0).ToUInt64();
                 bool down = (type == KeyPress);
                 if (keysym == 0xffe9 || keysym == 0xffea) mAltDown = down;
                 KeyboardHookedEventArgs e = new KeyboardHookedEventArgs(KeyMap.ToKeys(keysym), detail - 8,
@@ -105,11 +127,14 @@ internal static class XRecordHook
 
     [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr pName);
     [DllImport("libX11.so.6")] private static extern int XSync(IntPtr pDisplay, bool pDiscard);
+    [DllImport("libX11.so.6")] private static extern int XFlush(IntPtr pDisplay);
+    [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr pDisplay);
     [DllImport("libX11.so.6")] private static extern UIntPtr XKeycodeToKeysym(IntPtr pDisplay, byte pKeycode, int pIndex);
     [DllImport("libXtst.so.6")] private static extern IntPtr XRecordAllocRange();
     [DllImport("libXtst.so.6")] private static extern UIntPtr XRecordCreateContext(IntPtr pDisplay, int pFlags, UIntPtr[] pClients, int pClientCount, IntPtr[] pRanges, int pRangeCount);
     [DllImport("libXtst.so.6")] private static extern int XRecordEnableContext(IntPtr pDisplay, UIntPtr pContext, RecordCallback pCallback, IntPtr pClosure);
     [DllImport("libXtst.so.6")] private static extern void XRecordFreeData(IntPtr pData);
+    [DllImport("libXtst.so.6")] private static extern int XRecordDisableContext(IntPtr pDisplay, UIntPtr pContext);
 }
 
 /// <summary>

@@ -73,18 +73,19 @@ namespace WhiteMacro.Tests
         }
 
         [Fact]
-        public void Quit_ClosesWindowAndReleasesHooks()
+        public void Quit_EndsTheProcessWithoutFurtherInput()
         {
-            TestUi.Run(() =>
+            Process app = Launch();
+            try
             {
-                WhiteMacroMainView view = TestUi.StartMain();
-
-                view.Menu_Quit.PerformClick();
-                TestUi.Pump(100);
-
-                Assert.True(view.IsDisposed);
-                Assert.True(KeyEventPlayStartObserver.GetInstance().IsStop());
-            });
+                // ファイル(F), then 終了(Q) below it, in the started program's main window
+                Process.Start("sh", "-c \"xdotool search --sync --name '^WhiteMacro ' sleep 2 mousemove --window %1 57 16 click 1 sleep 1 mousemove --window %1 75 41 click 1\"").WaitForExit(20000);
+                Assert.True(app.WaitForExit(10000));
+            }
+            finally
+            {
+                if (!app.HasExited) app.Kill();
+            }
         }
 
         [Fact]
