@@ -175,18 +175,32 @@ namespace WhiteMacro.Tests
         }
 
         [Fact]
-        public void TextPaste_PastesItsText()
+        public void TextPaste_PastesItsTextIntoAnotherProgram()
         {
-            TestUi.Run(() =>
+            // an xterm whose Ctrl+V pastes the clipboard, writing what it receives to a file
+            string received = Path.Combine(Path.GetTempPath(), "wm-paste.txt");
+            File.Delete(received);
+            Process xterm = Process.Start("xterm", "-T wm-paste -geometry 40x5+300+250 -xrm \"XTerm*VT100.translations: #override Ctrl <Key>v: insert-selection(CLIPBOARD)\" -e sh -c \"stty -icanon; dd bs=1 count=6 of=" + received + "\"");
+            try
             {
-                TextBox box = ShowTarget();
-                TestUi.AddMacro(ID, 1, "m", ClickOn(box, "LDown"), ClickOn(box, "LUp"), "TextPaste/xyz/0/0/0");
-                WhiteMacroMainView view = TestUi.StartMain();
+                Process.Start("xdotool", "search --sync --name ^wm-paste$").WaitForExit(10000);
+                TestUi.Run(() =>
+                {
+                    TestUi.AddMacro(ID, 1, "m", "MouseClick/LDown/400/300/0", "MouseClick/LUp/400/300/0", "TextPaste/xyz/0/0/0");
+                    WhiteMacroMainView view = TestUi.StartMain();
 
-                Play(view);
-
-                Assert.Equal("xyz", box.Text);
-            });
+                    Play(view);
+                    TestUi.WaitFor(() => File.Exists(received) && new FileInfo(received).Length == 3);
+                    DbAc.ExecuteNonQuery(new TblMacroDetail().SqlUpd_TextPaste(ID, "3", "uvw"));
+                    Play(view);
+                    TestUi.WaitFor(() => xterm.HasExited);
+                });
+                Assert.Equal("xyzuvw", File.ReadAllText(received));
+            }
+            finally
+            {
+                if (!xterm.HasExited) xterm.Kill();
+            }
         }
 
         [Fact]
