@@ -3,6 +3,7 @@ using System.Linq;
 using WhiteMacro.Common;
 using WhiteMacro.Common.Model;
 using WhiteMacro.Main.View;
+using WhiteMacro.Main.ViewModel;
 using WhiteMacro.WmShortCut.View;
 using Xunit;
 
@@ -101,6 +102,26 @@ namespace WhiteMacro.Tests
                 view.ImgBtnStop.PerformClick();
 
                 Assert.Equal(new[] { "MouseClick/LDown/400/400/0", "MouseClick/LUp/400/400/0" }, Steps());
+            });
+        }
+
+        [Fact]
+        public void Record_WithListFolded_SelectsTheNewMacroWhenTheListOpens()
+        {
+            TestUi.Run(() =>
+            {
+                TestUi.AddMacro("20240101000000001", 1, "m", "MouseClick/Move/10/10/0");
+                WhiteMacroMainView view = TestUi.StartMain();
+
+                view.ImgBtnRecord.PerformClick();
+                TestUi.Click(400, 400);
+                view.ImgBtnStop.PerformClick();
+                string newMacroID = TestUi.Query("select macro_id from list_data where list_order = 2").Rows[0][0].ToString();
+                view.ImgBtnMacroList.PerformClick();
+                TestUi.Pump(100);
+
+                Assert.Equal(1, new DtGdVwMain().GetSelectedIndex());
+                Assert.Equal(newMacroID, ComGlobal.GetMacroID());
             });
         }
     }

@@ -98,7 +98,7 @@ namespace WhiteMacro.Main.Model
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {
-                Process.Start("xdg-open", System.IO.Path.GetFullPath(ComCst.Path.ReadMe.Replace('\\', '/')));
+                Process.Start("xdg-open", "\"" + System.IO.Path.GetFullPath(ComCst.Path.ReadMe.Replace('\\', '/')) + "\"");
             }
             else
             {
@@ -228,8 +228,11 @@ namespace WhiteMacro.Main.Model
         #region 操作(一覧・詳細・削除・タイトル変更・設定)
         public void Menu_MacroList_Click()
         {
+            // Under Mono, showing the grid selects its first row, so the selection is read before.
+            int index = ComGlobal.GetMainListSelectedIndex();
+            int top = ComGlobal.GetMainListFirstDisplayIndex();
             SetListSize(true);
-            new DtGdVwMain().DataLoad(null, ComGlobal.GetMainListSelectedIndex(), ComGlobal.GetMainListFirstDisplayIndex());
+            new DtGdVwMain().DataLoad(null, index, top);
             new ImgBtnMan().ListOpen();
         }
 
