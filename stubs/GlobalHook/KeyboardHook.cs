@@ -1,7 +1,8 @@
 // Host stand-in (stubs/): the global keyboard and mouse hooks WhiteMacro uses, with only the members
 // it calls. As Windows calls a low-level hook on the thread that installed it, each hook keeps the
 // SynchronizationContext of the thread that created it and raises its event through Send.
-// Dispose only unregisters, so it may run inside the hook's own event.
+// Dispose unregisters (the last one also stops the reader, without waiting for its thread), so it
+// may run inside the hook's own event.
 using System;
 using System.Threading;
 

@@ -508,9 +508,8 @@ namespace WhiteMacro.Main.Model
                         queue.Enqueue(tblMacroDetail.SqlIns_TextPaste(macroID, funcSeq, keyPasteView.TextPaste));
                         break;
                     default:
-                        queue.Enqueue(tblMacroDetail.SqlUpd_ShiftFuncSeq(macroID, funcSeq));
-                        queue.Enqueue(tblMacroDetail.SqlIns_TextPaste(macroID, funcSeq, keyPasteView.TextPaste));
-                        break;
+                        InsertCommand(tblMacroDetail.SqlIns_TextPaste(macroID, funcSeq, keyPasteView.TextPaste));
+                        return;
                 }
             }
             DbAc.TransactionRun(queue);

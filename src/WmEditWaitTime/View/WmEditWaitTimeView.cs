@@ -30,7 +30,7 @@ namespace WhiteMacro.WmEditWaitTime.View
             InitializeComponent();
             WmEditWaitTimeView.view = this;
             this.model = new WmEditWaitTimeModel(this);
-            // The three wrappers bind to the controls of View, so they are made after it is set.
+            // The wrapper binds to the controls of View, so it is made after View is set.
             this.mNumericUpDownMan = new NumericUpDownMan();
         }
 
