@@ -488,7 +488,7 @@ namespace WhiteMacro.Common
                         //JIS
                         return System.Text.Encoding.GetEncoding(50220);
                     }
-                    else if (b2 == 0x28)
+                    else if (b2 == 0x28 && (b3 == 0x42 || b3 == 0x4a))
                     {
                         if (b3 == 0x42 || b3 == 0x4a)
                         {

@@ -32,7 +32,6 @@ namespace WhiteMacro.Common
                     Ada.SelectCommand = Sqlcmd;
                     Ada.Fill(retDt);
                 }
-                catch (Exception) { }
                 finally {
                     Sqlcon.Close();
                     Sqlcon.Dispose();
@@ -50,8 +49,8 @@ namespace WhiteMacro.Common
         public static bool ExecuteNonQuery(string pSql, params SQLiteParameter[] pParams)
         {
             bool retBl = false;
-            using (SQLiteCommand Sqlcmd = new SQLiteCommand()) {
-                SQLiteConnection sqlCon = new SQLiteConnection();
+            using (SQLiteCommand Sqlcmd = new SQLiteCommand())
+            using (SQLiteConnection sqlCon = new SQLiteConnection()) {
                 sqlCon.ConnectionString = ComCst.DataBase.conStr;
                 sqlCon.Open();
                 SQLiteTransaction tran = sqlCon.BeginTransaction(IsolationLevel.ReadCommitted);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -116,9 +117,9 @@ namespace WhiteMacro.Common
         public void Set(string pColName, float pSetVal)
         {
             string lColName = Sql.ExceptKnot(pColName);
-            // ToString uses the current culture, so the decimal separator follows the machine's
-            // regional settings (1.5 may come out as "1,5").
-            string lSetVal  = pSetVal.ToString();
+            // The invariant culture keeps the decimal point in SQL whatever the machine's regional
+            // settings (1.5 stays "1.5", never "1,5").
+            string lSetVal  = pSetVal.ToString(CultureInfo.InvariantCulture);
 
             //パラメータをそれぞれのコレクションに格納する
             mDicSet.Add(lColName, lSetVal);
@@ -133,9 +134,9 @@ namespace WhiteMacro.Common
         public void Set(string pColName, double pSetVal)
         {
             string lColName = Sql.ExceptKnot(pColName);
-            // ToString uses the current culture here as well, so the decimal separator can differ
-            // from one machine to another.
-            string lSetVal  = pSetVal.ToString();
+            // The invariant culture here as well, so the decimal separator is the same on every
+            // machine.
+            string lSetVal  = pSetVal.ToString(CultureInfo.InvariantCulture);
 
             //パラメータをそれぞれのコレクションに格納する
             mDicSet.Add(lColName, lSetVal);
@@ -175,7 +176,7 @@ namespace WhiteMacro.Common
 
             //55byteテーブル変数を180byte変数に入れると正常に動作しなくなる事がある
             //この対策
-            if(lSetVal.Length > pSize)
+            if(lSetVal != null && lSetVal.Length > pSize)
             {
                 // The value is cut to pSize characters before it is trimmed, so the stored text
                 // can end up shorter than pSize. For example, "abcdef " with size 4 gives 'abcd'.
@@ -204,8 +205,7 @@ namespace WhiteMacro.Common
             //文字列のみなので、これから挿入する文字列の左右の空白をTrimする
             if (!pExpand)
             {
-                lSetVal = (lSetVal == null ? " NULL " : pSetVal);
-                lSetVal = Sql.ValToStr(lSetVal.Trim());
+                lSetVal = (lSetVal == null ? " NULL " : Sql.ValToStr(lSetVal.Trim()));
             }
 
             //パラメータをそれぞれのコレクションに格納する
@@ -234,11 +234,11 @@ namespace WhiteMacro.Common
                     break;
 
                 case DTmKind.Time:
-                    lSetValPat = "#{0:hh:mm:ss}#";
+                    lSetValPat = "#{0:HH:mm:ss}#";
                     break;
 
                 case DTmKind.DateTime:
-                    lSetValPat = "#{0:yyyy/MM/dd hh:mm:ss}#";
+                    lSetValPat = "#{0:yyyy/MM/dd HH:mm:ss}#";
                     break;
             }
 

@@ -93,13 +93,8 @@ namespace WhiteMacro.Common
                     lRetVal = lRetVal.Replace("\'", "\'\'");
                 }
 
-                //ダブルコーテーションが含まれたデータはエラーになるので対応
-                if (lRetVal.Contains("\"") == true)
-                {
-                    // Double quotes are doubled too, before the value is wrapped in single quotes.
-                    lRetVal = lRetVal.Replace("\"", "\"\"");
-                }
-
+                // Double quotes need no escaping inside a single-quoted literal, so they stay as
+                // they are.
                 lRetVal = "\'" + lRetVal + "\'";
             }
 
@@ -178,10 +173,10 @@ namespace WhiteMacro.Common
                         lPattern = "#{0:yyyy/MM/dd}#";
                         break;
                     case MakeSqlFormat.DTmKind.Time:
-                        lPattern = "#{0:hh:mm:ss}#";
+                        lPattern = "#{0:HH:mm:ss}#";
                         break;
                     case MakeSqlFormat.DTmKind.DateTime:
-                        lPattern = "#{0:yyyy/MM/dd hh:mm:ss}#";
+                        lPattern = "#{0:yyyy/MM/dd HH:mm:ss}#";
                         break;
                 }
 

@@ -121,9 +121,9 @@ namespace WhiteMacro.Common
                 lRetSql += @");";
 
                 // The arguments map in order to {0}-{7}: the six main fields are escaped and the
-                // two nullable key codes are formatted directly.
+                // two nullable key codes are formatted directly, a null one as NULL.
                 lRetSql = string.Format(lRetSql, EscQuote(pMain.macro_id), EscQuote(pMain.func_seq), EscQuote(pMain.time_seq), EscQuote(pMain.interval), EscQuote(pMain.function), EscQuote(pMain.operate),
-                                                 pKey.key_key_code, pKey.key_scan_code);
+                                                 pKey.key_key_code?.ToString() ?? "NULL", pKey.key_scan_code?.ToString() ?? "NULL");
             }
             else
             {
@@ -140,9 +140,9 @@ namespace WhiteMacro.Common
                 lRetSql += @"{6},{7},{8}";
                 lRetSql += @");";
 
-                // The three nullable mouse values fill {6}-{8} unquoted.
+                // The three nullable mouse values fill {6}-{8} unquoted, a null one as NULL.
                 lRetSql = string.Format(lRetSql, EscQuote(pMain.macro_id), EscQuote(pMain.func_seq), EscQuote(pMain.time_seq), EscQuote(pMain.interval), EscQuote(pMain.function), EscQuote(pMain.operate),
-                                                 pMouse.mouse_point_x, pMouse.mouse_point_y, pMouse.mouse_xbutton_controlled);
+                                                 pMouse.mouse_point_x?.ToString() ?? "NULL", pMouse.mouse_point_y?.ToString() ?? "NULL", pMouse.mouse_xbutton_controlled?.ToString() ?? "NULL");
             }
 
             //戻り値で返す
@@ -297,11 +297,11 @@ namespace WhiteMacro.Common
                                            + @"  ,t_a.interval                           "
                                            + @"  ,t_a.function                           "
                                            + @"  ,t_a.operate                            "
-                                           + @"  ,(case when t_a.function = 'KeyInput'   "
+                                           + @"  ,(case when t_a.function like 'KeyInput%' "
                                            + @"         then key_key_code                "
                                            + @"		 else t_a.mouse_point_x           "
                                            + @"    end) as detail_01                     "
-                                           + @"  ,(case when t_a.function = 'KeyInput'   "
+                                           + @"  ,(case when t_a.function like 'KeyInput%' "
                                            + @"         then key_scan_code               "
                                            + @"		 else t_a.mouse_point_y           "
                                            + @"    end) as detail_02                     "
@@ -383,6 +383,7 @@ namespace WhiteMacro.Common
             lRetSql += @"     when function = 'MouseClick' and operate = 'LDown' then func_seq + 1 ";
             lRetSql += @"	 when function = 'MouseDrag'  and operate = 'Move'  then func_seq     ";
             lRetSql += @"	 when function = 'MouseClick' and operate = 'LUp'   then func_seq     ";
+            lRetSql += @"	 else func_seq                                                        ";
             lRetSql += @"	 end)                                                                 ";
             lRetSql += @"where                                                                     ";
             lRetSql += @"    func_seq in                                                           ";
@@ -479,14 +480,16 @@ namespace WhiteMacro.Common
             lRetSql += @"update                                                                    ";
             lRetSql += @"    macro_detail                                                          ";
             lRetSql += @"set                                                                       ";
-            // Every row touched here, including the LDown and LUp clicks, gets function
-            // 'MouseDrag'. The LDown also moves forward one step, as in MouseDrag01.
+            // Every click or drag row touched here, including the LDown and LUp clicks, gets
+            // function 'MouseDrag'. The LDown also moves forward one step, as in MouseDrag01.
+            // Rows of other functions in those steps are left as they are.
             lRetSql += @"    function = 'MouseDrag'                                                ";
             lRetSql += @"   ,func_seq =                                                            ";
             lRetSql += @"    (case                                                                 ";
             lRetSql += @"     when function = 'MouseClick' and operate = 'LDown' then func_seq + 1 ";
             lRetSql += @"	 when function = 'MouseDrag'  and operate = 'Move'  then func_seq     ";
             lRetSql += @"     when function = 'MouseClick' and operate = 'LUp'   then func_seq     ";
+            lRetSql += @"	 else func_seq                                                        ";
             lRetSql += @"	 end)                                                                 ";
             lRetSql += @"where                                                                     ";
             lRetSql += @"    func_seq in                                                           ";
@@ -495,6 +498,8 @@ namespace WhiteMacro.Common
             lRetSql += @"      union                                                               ";
             lRetSql += @"	  select func_seq - 1 from mouse_drag                                 ";
             lRetSql += @"	)                                                                     ";
+            lRetSql += @"and                                                                       ";
+            lRetSql += @"    function in ('MouseClick','MouseDrag')                                ";
             lRetSql += @"and                                                                       ";
             lRetSql += @"    [macro_id] = '{0}'                                                    ";
 
@@ -520,11 +525,11 @@ namespace WhiteMacro.Common
                                            + @"  ,t.interval                            "
                                            + @"  ,t.function                            "
                                            + @"  ,t.operate                             "
-                                           + @"  ,(case when t.function = 'KeyInput'    "
+                                           + @"  ,(case when t.function like 'KeyInput%'  "
                                            + @"         then key_key_code               "
                                            + @"		 else t.mouse_point_x            "
                                            + @"    end) as detail_01                    "
-                                           + @"  ,(case when t.function = 'KeyInput'    "
+                                           + @"  ,(case when t.function like 'KeyInput%'  "
                                            + @"         then key_scan_code              "
                                            + @"		 else t.mouse_point_y            "
                                            + @"    end) as detail_02                    "

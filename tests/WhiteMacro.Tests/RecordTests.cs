@@ -53,6 +53,36 @@ namespace WhiteMacro.Tests
         }
 
         [Fact]
+        public void Record_DragWithTheRightButtonHeldAndAWheelTurn_TurnsClicksIntoDragAndKeepsTheWheel()
+        {
+            TestUi.Run(() =>
+            {
+                WhiteMacroMainView view = TestUi.StartMain();
+                view.Menu_Arrange_LeftUp.PerformClick();
+
+                view.ImgBtnRecord.PerformClick();
+                TestUi.MoveTo(300, 400);
+                TestUi.Button(0x0008);
+                TestUi.Button(0x0002);
+                TestUi.MoveTo(320, 400);
+                TestUi.MoveTo(340, 400);
+                TestUi.MoveTo(360, 400);
+                TestUi.Wheel(360, 400, -120);
+                TestUi.MoveTo(380, 400);
+                TestUi.MoveTo(400, 400);
+                TestUi.MoveTo(420, 400);
+                TestUi.Button(0x0004);
+                TestUi.Button(0x0010);
+                view.ImgBtnStop.PerformClick();
+
+                string[] steps = Steps();
+                Assert.Equal(new[] { "MouseDrag/RDown/300/400/0", "MouseDrag/LDown/300/400/0" }, steps.Take(2));
+                Assert.Equal(new[] { "MouseDrag/LUp/420/400/0", "MouseDrag/RUp/420/400/0" }, steps.Skip(steps.Length - 2));
+                Assert.Equal(new[] { "MouseWheel/Down/360/400/-120" }, steps.Where(s => !s.StartsWith("MouseDrag/")));
+            });
+        }
+
+        [Fact]
         public void Record_KeepsModifierKeysUsedInsideTheRecording()
         {
             TestUi.Run(() =>

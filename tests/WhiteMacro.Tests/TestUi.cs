@@ -281,6 +281,15 @@ namespace WhiteMacro.Tests
             Pump(150);
         }
 
+        /// <summary>
+        /// Presses or releases a mouse button where the pointer is (mouse_event flags).
+        /// </summary>
+        public static void Button(uint pFlags)
+        {
+            mouse_event(pFlags, 0, 0, 0, UIntPtr.Zero);
+            Pump(100);
+        }
+
         public static void Wheel(int pX, int pY, int pDelta)
         {
             SetCursorPos(pX, pY);
