@@ -95,8 +95,10 @@ namespace WhiteMacro.Tests
             });
         }
 
-        [Fact]
-        public void EmergencyStop_EndsPlaybackBeforeTheNextStep()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EmergencyStopOrStopButton_EndsPlaybackBeforeTheNextStep(bool pStopButton)
         {
             TestUi.Run(() =>
             {
@@ -118,13 +120,22 @@ namespace WhiteMacro.Tests
 
                 view.ImgBtnPlay.PerformClick();
                 TestUi.Pump(600);
-                TestUi.Keys(TestUi.SHIFT, TestUi.SHIFT_SCAN, TestUi.ESC, TestUi.ESC_SCAN);
+                if (pStopButton)
+                {
+                    Assert.True(view.ImgBtnStop.Enabled);
+                    view.ImgBtnStop.PerformClick();
+                }
+                else
+                {
+                    TestUi.Keys(TestUi.SHIFT, TestUi.SHIFT_SCAN, TestUi.ESC, TestUi.ESC_SCAN);
+                }
                 TestUi.WaitFor(() => ComGlobal.GetFuncStatus() == ComGlobal.FuncStatus.NONE);
                 int typed = box.Text.Length;
                 TestUi.Pump(500);
 
                 Assert.InRange(typed, 1, 9);
                 Assert.Equal(typed, box.Text.Length);
+                Assert.False(view.ImgBtnStop.Enabled);
                 // the stop may come between a key's press and release: let the key go
                 TestUi.Keys(TestUi.A, TestUi.A_SCAN);
             });

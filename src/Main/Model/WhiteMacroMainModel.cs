@@ -155,6 +155,12 @@ namespace WhiteMacro.Main.Model
 
         public void Menu_Stop_Click()
         {
+            // 再生中は緊急停止キーと同じく、次のステップの前で再生を止める
+            if (ComGlobal.GetFuncStatus() == ComGlobal.FuncStatus.PLAY)
+            {
+                ComGlobal.SetOnPlayStop(true);
+                return;
+            }
             if (ComGlobal.GetFuncStatus() != ComGlobal.FuncStatus.RECORD)
             {
                 return;

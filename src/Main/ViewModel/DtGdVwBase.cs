@@ -46,8 +46,8 @@ namespace WhiteMacro.Main.ViewModel
         /// <param name="e"></param>
         protected override void OnMouseWheel(MouseEventArgs e)
         {
-            // マウスホイールのスクロール量を取得
-            int lines = SystemInformation.MouseWheelScrollLines;
+            // マウスホイールのスクロール量を取得(1画面単位の-1と0は1行とみなす)
+            int lines = Math.Max(1, SystemInformation.MouseWheelScrollLines);
 
             // スクロールを書き換える
             MouseEventArgs args = new MouseEventArgs(
@@ -202,9 +202,9 @@ namespace WhiteMacro.Main.ViewModel
             List<DataGridViewRow> list 
                 = this.view.dataGridView.Rows.Cast<DataGridViewRow>().ToList();
 
-            // 検索
-            ret = list.First(x => x.Cells[pWhereColumnName].Value.Equals(pWhereValue))
-                        .Cells[pGetColumnName].Value.ToString();
+            // 検索(該当行が無い場合は空文字)
+            DataGridViewRow row = list.FirstOrDefault(x => Equals(x.Cells[pWhereColumnName].Value, pWhereValue));
+            ret = (row == null) ? ret : Convert.ToString(row.Cells[pGetColumnName].Value);
 
             return ret;
         }
@@ -238,9 +238,10 @@ namespace WhiteMacro.Main.ViewModel
 
             if (this.view.dataGridView.SelectedRows.Count != 0)
             {
-                // The selection count is subtracted and the result is clamped to 0. For example,
-                // index 5 with 2 rows selected gives 3, and index 1 with 3 rows selected gives 0.
-                ret = this.view.dataGridView.SelectedRows[0].Index - this.view.dataGridView.SelectedRows.Count;
+                // The selection count less one is subtracted and the result is clamped to 0. For
+                // example, index 5 with 2 rows selected gives 4, and index 1 with 3 rows selected
+                // gives 0.
+                ret = this.view.dataGridView.SelectedRows[0].Index - this.view.dataGridView.SelectedRows.Count + 1;
             }
             if (ret < 0)
             {
@@ -368,9 +369,11 @@ namespace WhiteMacro.Main.ViewModel
         public void SetSelectedLastRow()
         {
             int rowIndex = GetRowsCount() - 1;
-            // The result is clamped to 0, so an empty grid still reaches SetSelectedRow with row
-            // 0.
-            rowIndex = (rowIndex < 0) ? 0 : rowIndex;
+            // An empty grid has no row to select.
+            if (rowIndex < 0)
+            {
+                return;
+            }
             SetSelectedRow(rowIndex);
         }
 

@@ -30,9 +30,12 @@ namespace WhiteMacro.Main.ViewModel
             this.view = WhiteMacro.Main.View.WhiteMacroMainView.View;
         }
 
+        /// <summary>
+        /// Each wrapper is named as its button on the view (ImgBtnPlay for view.ImgBtnPlay).
+        /// </summary>
         public bool GetEnabled()
         {
-            return this.view.ImgBtnRecord.Enabled;
+            return this.view.Controls.Find(GetType().Name, true)[0].Enabled;
         }
     }
 }

@@ -348,7 +348,7 @@ namespace WhiteMacro.Main.ViewModel
                     //*プレイ
                     this.mImgBtnPlay.SetEnabled(true);
                     //*ストップ
-                    this.mImgBtnStop.SetEnabled(false);
+                    this.mImgBtnStop.SetEnabled(true);
                     //*マクロ編集
                     this.mImgBtnEdit.SetEnabled(false);
                     //*マクロ削除

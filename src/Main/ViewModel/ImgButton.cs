@@ -62,6 +62,8 @@ namespace WhiteMacro.Main.ViewModel
 
             if (Enabled)
             {
+                // The bitmap of the previous paint is released before a new one is made.
+                mBitmap?.Dispose();
                 // 実行中の場合
                 if (mWorking)
                 {
