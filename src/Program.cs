@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using WhiteMacro.Common;
 using WhiteMacro.Main.View;
 
 namespace WhiteMacro
@@ -18,7 +19,7 @@ namespace WhiteMacro
             {
                 // The process count includes this copy, so more than one means another process
                 // with the same name is already running; it exits before any window is created.
-                MessageBox.Show("多重起動はできません!", "警告", MessageBoxButtons.OK);
+                MessageBox.Show(ComCst.Msg.Waring.DualRun, ComCst.Msg.Caption.Waring, MessageBoxButtons.OK);
                 return;
             }
 

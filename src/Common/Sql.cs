@@ -30,7 +30,7 @@ namespace WhiteMacro.Common
 
             // The database path is relative, so it is resolved against the process's current
             // working directory.
-            using (SQLiteConnection cn = new SQLiteConnection("Data Source=.\\mdb\\wmdb.db"))
+            using (SQLiteConnection cn = new SQLiteConnection(ComCst.DataBase.conStr))
             {
                 // The command is bound to the transaction below before any statement runs, so all
                 // statements share one transaction.

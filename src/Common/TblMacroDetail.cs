@@ -103,7 +103,7 @@ namespace WhiteMacro.Common
 
             //[function] LIKE '%KeyInput%'で判定しているので
             //'KeyInput','KeyInput_Up','KeyInput_Down'の全てを検索する
-            if (pMain.function.Contains("KeyInput"))
+            if (pMain.function.Contains(ComCst.Command.KeyInput))
             {                
                 // This branch is chosen by a case-sensitive Contains check, so KeyInput,
                 // KeyInput_Up and KeyInput_Down all store key codes. A null function throws

@@ -17,23 +17,23 @@ namespace WhiteMacro.Common.Model
         {
             // codes::https://msdn.microsoft.com/ja-jp/library/ms646267%28v=vs.85%29.aspx
 
-            SetKeyOnOff(pKeyData, 160, 42, ComGlobal.ControlKey.SHIFT);
-            SetKeyOnOff(pKeyData, 164, 56, ComGlobal.ControlKey.ALT);
-            SetKeyOnOff(pKeyData, 162, 29, ComGlobal.ControlKey.CTRL);
-            SetKeyOnOff(pKeyData, 27, 1, ComGlobal.SpecialKey.ESC);      // Esc 閉じる
-            SetKeyOnOff(pKeyData, 13, 28, ComGlobal.SpecialKey.ENTER);    // Enter
-            SetKeyOnOff(pKeyData, 112, 59, ComGlobal.SpecialKey.F01);        // F1
-            SetKeyOnOff(pKeyData, 113, 60, ComGlobal.SpecialKey.F02);        // F2 
-            SetKeyOnOff(pKeyData, 114, 61, ComGlobal.SpecialKey.F03);        // F3 
-            SetKeyOnOff(pKeyData, 115, 62, ComGlobal.SpecialKey.F04);        // F4 
-            SetKeyOnOff(pKeyData, 116, 63, ComGlobal.SpecialKey.F05);        // F5 
-            SetKeyOnOff(pKeyData, 117, 64, ComGlobal.SpecialKey.F06);        // F6 
-            SetKeyOnOff(pKeyData, 118, 65, ComGlobal.SpecialKey.F07);        // F7 
-            SetKeyOnOff(pKeyData, 119, 66, ComGlobal.SpecialKey.F08);        // F8 
-            SetKeyOnOff(pKeyData, 120, 67, ComGlobal.SpecialKey.F09);        // F9 
-            SetKeyOnOff(pKeyData, 121, 68, ComGlobal.SpecialKey.F10);        // F10 
-            SetKeyOnOff(pKeyData, 122, 87, ComGlobal.SpecialKey.F11);        // F11 
-            SetKeyOnOff(pKeyData, 123, 88, ComGlobal.SpecialKey.F12);       // F12 
+            SetKeyOnOff(pKeyData, ComCst.Code.SHIFT_KEY, ComCst.Code.SHIFT_SCAN, ComGlobal.ControlKey.SHIFT);
+            SetKeyOnOff(pKeyData, ComCst.Code.ALT_KEY, ComCst.Code.ALT_SCAN, ComGlobal.ControlKey.ALT);
+            SetKeyOnOff(pKeyData, ComCst.Code.CTRL_KEY, ComCst.Code.CTRL_SCAN, ComGlobal.ControlKey.CTRL);
+            SetKeyOnOff(pKeyData, ComCst.Code.ESC_KEY, ComCst.Code.ESC_SCAN, ComGlobal.SpecialKey.ESC);      // Esc 閉じる
+            SetKeyOnOff(pKeyData, ComCst.Code.ENTER_KEY, ComCst.Code.ENTER_SCAN, ComGlobal.SpecialKey.ENTER);    // Enter
+            SetKeyOnOff(pKeyData, ComCst.Code.F01_KEY, ComCst.Code.F01_SCAN, ComGlobal.SpecialKey.F01);        // F1
+            SetKeyOnOff(pKeyData, ComCst.Code.F02_KEY, ComCst.Code.F02_SCAN, ComGlobal.SpecialKey.F02);        // F2 
+            SetKeyOnOff(pKeyData, ComCst.Code.F03_KEY, ComCst.Code.F03_SCAN, ComGlobal.SpecialKey.F03);        // F3 
+            SetKeyOnOff(pKeyData, ComCst.Code.F04_KEY, ComCst.Code.F04_SCAN, ComGlobal.SpecialKey.F04);        // F4 
+            SetKeyOnOff(pKeyData, ComCst.Code.F05_KEY, ComCst.Code.F05_SCAN, ComGlobal.SpecialKey.F05);        // F5 
+            SetKeyOnOff(pKeyData, ComCst.Code.F06_KEY, ComCst.Code.F06_SCAN, ComGlobal.SpecialKey.F06);        // F6 
+            SetKeyOnOff(pKeyData, ComCst.Code.F07_KEY, ComCst.Code.F07_SCAN, ComGlobal.SpecialKey.F07);        // F7 
+            SetKeyOnOff(pKeyData, ComCst.Code.F08_KEY, ComCst.Code.F08_SCAN, ComGlobal.SpecialKey.F08);        // F8 
+            SetKeyOnOff(pKeyData, ComCst.Code.F09_KEY, ComCst.Code.F09_SCAN, ComGlobal.SpecialKey.F09);        // F9 
+            SetKeyOnOff(pKeyData, ComCst.Code.F10_KEY, ComCst.Code.F10_SCAN, ComGlobal.SpecialKey.F10);        // F10 
+            SetKeyOnOff(pKeyData, ComCst.Code.F11_KEY, ComCst.Code.F11_SCAN, ComGlobal.SpecialKey.F11);        // F11 
+            SetKeyOnOff(pKeyData, ComCst.Code.F12_KEY, ComCst.Code.F12_SCAN, ComGlobal.SpecialKey.F12);       // F12 
         }
         protected void SetKeyOnOff(RecordWork.key pKeyData, int pCode, int pScan, ComGlobal.SpecialKey pKey)
         {

@@ -21,7 +21,7 @@ namespace WhiteMacro.Main.Model
             if (macroIdList.Count > 1)
             {
 
-                DialogResult result = CenterMsgBox.Show(WhiteMacroMainView.View, "複数同時削除を行いますか？", "質問", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                DialogResult result = CenterMsgBox.Show(WhiteMacroMainView.View, ComCst.Msg.Waring.MultiDeleteOK, "質問", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
                 if (result == DialogResult.Yes)
                     this.DeleteMacro(macroIdList);

@@ -39,7 +39,7 @@ namespace WhiteMacro.Main.View
 
             // The designer leaves the grid visible, so this line sets its hidden state at startup.
             WhiteMacroMainView.View.dataGridView.Visible = false;
-            WhiteMacroMainView.View.Text = "WhiteMacro 20190721";
+            WhiteMacroMainView.View.Text = ComCst.AppName;
 
             // The hover image is passed in both the second and third positions. Play and Record
             // pass true as the last argument, and every other button passes false.

@@ -164,9 +164,9 @@ namespace WhiteMacro.WmSet.Model
 			}
 
 			// ハッシュに値をセット.
-			mKeyDuplexCheck.Add("PlayStart", MakeIdentify(this.mKeyInput.PlayStart.Main, this.mKeyInput.PlayStart.Sub));
-			mKeyDuplexCheck.Add("RecordStart", MakeIdentify(this.mKeyInput.RecordStart.Main, this.mKeyInput.RecordStart.Sub));
-			mKeyDuplexCheck.Add("RecordStop", MakeIdentify(this.mKeyInput.RecordStop.Main, this.mKeyInput.RecordStop.Sub));
+			mKeyDuplexCheck.Add(ItemID.PlayStart, MakeIdentify(this.mKeyInput.PlayStart.Main, this.mKeyInput.PlayStart.Sub));
+			mKeyDuplexCheck.Add(ItemID.RecordStart, MakeIdentify(this.mKeyInput.RecordStart.Main, this.mKeyInput.RecordStart.Sub));
+			mKeyDuplexCheck.Add(ItemID.RecordStop, MakeIdentify(this.mKeyInput.RecordStop.Main, this.mKeyInput.RecordStop.Sub));
 		}
 
 		/// <summary>
