@@ -230,7 +230,7 @@ namespace WhiteMacro.Common
             string lRetName = pItemName.Trim();
             // Every bracket anywhere in the name is removed, not just the outer pair, so " [a b] "
             // becomes "a b".
-            lRetName = lRetName.Replace("[", "").Trim().Replace("]", "").Trim().Trim();
+            lRetName = lRetName.Replace("[", "").Trim().Replace("]", "").Trim();
             return lRetName;
         }
 

@@ -27,7 +27,7 @@ namespace WhiteMacro.Common.Model
         private void keyHookProcControl(object sender, KeyboardHookedEventArgs e)
         {
             RecordWork record = new RecordWork();
-            record.Key.KeyCode = int.Parse(e.KeyCode.ToString("d"));
+            record.Key.KeyCode = (int)e.KeyCode;
             record.Key.ScanCode = e.ScanCode;
             record.Key.UpDown = e.UpDown.ToString();     // Down/Up
             record.Key.AltDown = e.AltDown;

@@ -49,7 +49,7 @@ namespace WhiteMacro.Common.Model
 
         private void keyHookProcControl(object sender, KeyboardHookedEventArgs e)
         {
-            mKeyData.KeyCode = int.Parse(e.KeyCode.ToString("d"));
+            mKeyData.KeyCode = (int)e.KeyCode;
             mKeyData.ScanCode = e.ScanCode;
             mKeyData.UpDown = e.UpDown.ToString();
             mKeyData.AltDown = e.AltDown;

@@ -75,14 +75,11 @@ namespace WhiteMacro.Main.ViewModel
                     // もういちど、ビットマップ作成
                     mBitmap = new Bitmap(mImgBtn);
 
-                    using (Pen p = new Pen(Color.Black, 1.0f))
-                    {
-                        pEvent.Graphics.DrawImage(mBitmap,
-                                                  1,
-                                                  1,
-                                                  this.Width - 2,
-                                                  this.Height - 2);
-                    }
+                    pEvent.Graphics.DrawImage(mBitmap,
+                                              1,
+                                              1,
+                                              this.Width - 2,
+                                              this.Height - 2);
                 }
                 // 通常
                 else

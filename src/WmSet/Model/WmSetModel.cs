@@ -215,7 +215,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueSub.First(x => x.Value == this.mKeyInput.PlayStop.Sub).Key;
-				view.mKeyPlayStopSub.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyPlayStopSub.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueMain.First(x => x.Value == this.mKeyInput.PlayStart.Main).Key;
-				view.mKeyPlayStartMain.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyPlayStartMain.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueSub.First(x => x.Value == this.mKeyInput.PlayStart.Sub).Key;
-				view.mKeyPlayStartSub.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyPlayStartSub.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueMain.First(x => x.Value == this.mKeyInput.RecordStart.Main).Key;
-				view.mKeyRecordStartMain.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyRecordStartMain.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueSub.First(x => x.Value == this.mKeyInput.RecordStart.Sub).Key;
-				view.mKeyRecordStartSub.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyRecordStartSub.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueMain.First(x => x.Value == this.mKeyInput.RecordStop.Main).Key;
-				view.mKeyRecordStopMain.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyRecordStopMain.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -281,7 +281,7 @@ namespace WhiteMacro.WmSet.Model
 			}
 			else {
 				int orgIndex = mKeySetValueSub.First(x => x.Value == this.mKeyInput.RecordStop.Sub).Key;
-				view.mKeyRecordStopSub.SetSelectIndex(int.Parse(orgIndex.ToString()));
+				view.mKeyRecordStopSub.SetSelectIndex(orgIndex);
 			}
 		}
 
@@ -350,8 +350,7 @@ namespace WhiteMacro.WmSet.Model
 		/// give "F05-Ctrl".
 		/// </summary>
 		private string MakeIdentify(string pMain, string pSub) {
-			string _IdentiryKey = string.Empty;
-			return(_IdentiryKey = String.Format("{0:00}-{1:00}", pMain, pSub));
+			return String.Format("{0:00}-{1:00}", pMain, pSub);
 		}
 
 		/// <summary>
