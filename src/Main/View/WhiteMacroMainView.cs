@@ -326,7 +326,7 @@ namespace WhiteMacro.Main.View
         /// The parameter is declared as EventArgs, but the delegate is a CancelEventHandler. It
         /// binds by contravariance, so nothing here can set Cancel to stop the menu from opening.
         /// </summary>
-        private void dataGridView_ContextMenuStrip_Opening(object sendder, EventArgs e)
+        private void dataGridView_ContextMenuStrip_Opening(object sender, EventArgs e)
         {
             this.model.dataGridView_ContextMenuStrip_Opening();
         }

@@ -176,10 +176,10 @@ namespace WhiteMacro.Main.ViewModel
             return this.view.dataGridView.Visible;
         }
 
-        public string GetRowData(int pIndex, string pClumnName)
+        public string GetRowData(int pIndex, string pColumnName)
         {
             // The cell value must not be null, or ToString throws.
-            return this.view.dataGridView.Rows[pIndex].Cells[pClumnName].Value.ToString();
+            return this.view.dataGridView.Rows[pIndex].Cells[pColumnName].Value.ToString();
         }
 
         /// <summary>
@@ -453,18 +453,18 @@ namespace WhiteMacro.Main.ViewModel
         {
             // A new scroll bar that is not shown stands in when the grid holds none, so this
             // returns false in that case.
-            VScrollBar scrokBar = new VScrollBar();
+            VScrollBar scrollBar = new VScrollBar();
 
             foreach (Control c in this.view.dataGridView.Controls)
             {
                 if (c is VScrollBar)
                 {
-                    scrokBar = (VScrollBar)c;
+                    scrollBar = (VScrollBar)c;
                     break;
                 }
             }
 
-            return scrokBar.Visible;
+            return scrollBar.Visible;
         }
 
 

@@ -182,19 +182,19 @@ namespace WhiteMacro.WmSet.Model
 			mInit.PlaySpeed = float.Parse(view.mInitPlaySpeed.GetText());
 
 			// トランザクションにより速度向上.
-			Queue<string> _pUpDataQueue = new Queue<string>();
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubPlayStop", this.mKeyInput.PlayStop.Sub.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainPlayStart", this.mKeyInput.PlayStart.Main.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubPlayStart", this.mKeyInput.PlayStart.Sub.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainRecordStart", this.mKeyInput.RecordStart.Main.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubRecordStart", this.mKeyInput.RecordStart.Sub.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainRecordStop", this.mKeyInput.RecordStop.Main.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubRecordStop", this.mKeyInput.RecordStop.Sub.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyDispShortCut", this.mKeyInput.Display.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitLoopCount", mInit.LoopCount.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitPlaySpeed", mInit.PlaySpeed.ToString()));
-			_pUpDataQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitPlacePosition", mInit.PlacePosition.ToString()));
-			DbAc.TransactionRun(_pUpDataQueue);
+			Queue<string> _UpdateQueue = new Queue<string>();
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubPlayStop", this.mKeyInput.PlayStop.Sub.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainPlayStart", this.mKeyInput.PlayStart.Main.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubPlayStart", this.mKeyInput.PlayStart.Sub.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainRecordStart", this.mKeyInput.RecordStart.Main.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubRecordStart", this.mKeyInput.RecordStart.Sub.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyMainRecordStop", this.mKeyInput.RecordStop.Main.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeySubRecordStop", this.mKeyInput.RecordStop.Sub.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_KeyDispShortCut", this.mKeyInput.Display.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitLoopCount", mInit.LoopCount.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitPlaySpeed", mInit.PlaySpeed.ToString()));
+			_UpdateQueue.Enqueue(view.mInit.GetStrSetItem("WmSet_InitPlacePosition", mInit.PlacePosition.ToString()));
+			DbAc.TransactionRun(_UpdateQueue);
 
 			Cursor.Current = Cursors.Default;
 
@@ -323,18 +323,18 @@ namespace WhiteMacro.WmSet.Model
 			};
 
 			// チェックを開始します.
-			bool _IsDuplex = true;
+			bool _IsDuplexCheckOK = true;
 			// A match with another action's stored combination rejects the choice. A match with
 			// the action's own entry does not.
 			for(int index = 0; index < mDuplexKeyList.Count; index ++) {
 				if(mKeyDuplexCheck[mDuplexKeyList[index]].Equals(_IdentifyKey) && (!mDuplexKeyList[index].Equals(pCheckID))) {
-					_IsDuplex = false;
+					_IsDuplexCheckOK = false;
 					break;
 				}
 			}
 
 			// チェック結果を判定してリターン.
-			if(!_IsDuplex) {
+			if(!_IsDuplexCheckOK) {
 				CenterMsgBox.Show(this.view, "キーが重複しています!", "通知", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			else {
@@ -342,7 +342,7 @@ namespace WhiteMacro.WmSet.Model
 				// accepted.
 				mKeyDuplexCheck[pCheckID] = _IdentifyKey;
 			}
-			return _IsDuplex;
+			return _IsDuplexCheckOK;
 		}
 
 		/// <summary>
