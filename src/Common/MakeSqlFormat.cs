@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Globalization;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace WhiteMacro.Common
 {

@@ -1,5 +1,4 @@
 using System;
-using WhiteMacro.Common;
 using WhiteMacro.Data;
 
 namespace WhiteMacro.Common

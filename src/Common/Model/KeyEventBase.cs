@@ -1,4 +1,3 @@
-using System;
 using WhiteMacro.Common;
 using WhiteMacro.Common.Model;
 

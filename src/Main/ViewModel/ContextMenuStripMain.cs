@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using WhiteMacro.Common;
 using WhiteMacro.Main.View;
 
@@ -27,7 +26,7 @@ namespace WhiteMacro.Main.ViewModel
         {
             // Every instance points at the same view, so changes made here are seen by all other
             // wrappers.
-            this.view = WhiteMacro.Main.View.WhiteMacroMainView.View;
+            this.view = WhiteMacroMainView.View;
         }
 
         public void SetVisible(bool pVisible)

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using WhiteMacro.Common;
 using WhiteMacro.Data;
 using WhiteMacro.Main.View;
 

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using WhiteMacro.Common;
 using WhiteMacro.Main.View;
 
@@ -27,7 +26,7 @@ namespace WhiteMacro.Main.ViewModel
         {
             // The shared view is read once at construction, so it must be set before any button
             // wrapper is created.
-            this.view = WhiteMacro.Main.View.WhiteMacroMainView.View;
+            this.view = WhiteMacroMainView.View;
         }
 
         /// <summary>

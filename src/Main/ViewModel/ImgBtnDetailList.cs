@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using WhiteMacro.Common;
 using WhiteMacro.Main.View;
 

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using WhiteMacro.Common;
 using WhiteMacro.Main.View;
 
@@ -62,7 +61,7 @@ namespace WhiteMacro.Main.ViewModel
         /// <summary>
         /// メインフォーム
         /// </summary>
-        private WhiteMacro.Main.View.FormMain mMainForm = new FormMain();
+        private FormMain mMainForm = new FormMain();
 
         /// <summary>
         /// Each value maps to one fixed set of enabled flags in ApplySetting.

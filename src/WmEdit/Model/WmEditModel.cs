@@ -1,4 +1,3 @@
-using System.Linq;
 using WhiteMacro.WmEdit.View;
 using WhiteMacro.Common.Model;
 using WhiteMacro.WmEdit.ViewModel;

@@ -1,6 +1,5 @@
 using WhiteMacro.WmEditWaitTime.View;
 using WhiteMacro.Common.Model;
-using WhiteMacro.WmEditWaitTime.ViewModel;
 
 namespace WhiteMacro.WmEditWaitTime.Model
 {

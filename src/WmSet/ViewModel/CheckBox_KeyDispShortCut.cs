@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class CheckBox_KeyDispShortCut : CheckBoxBase
 	{
-		public CheckBox_KeyDispShortCut() : base(WhiteMacro.WmSet.View.WmSetView.View.checkBox_KeyDispShortCut)
+		public CheckBox_KeyDispShortCut() : base(WmSetView.View.checkBox_KeyDispShortCut)
 		{
 		}
 

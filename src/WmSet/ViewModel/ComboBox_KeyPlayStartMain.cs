@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class ComboBox_KeyPlayStartMain : ComboBoxBase
 	{
-		public ComboBox_KeyPlayStartMain() : base(WhiteMacro.WmSet.View.WmSetView.View.comboBox_MainKeyPlayStart)
+		public ComboBox_KeyPlayStartMain() : base(WmSetView.View.comboBox_MainKeyPlayStart)
 		{
 		}
 

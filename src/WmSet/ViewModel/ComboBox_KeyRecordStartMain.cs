@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class ComboBox_KeyRecordStartMain : ComboBoxBase
 	{
-		public ComboBox_KeyRecordStartMain() : base(WhiteMacro.WmSet.View.WmSetView.View.comboBox_MainKeyRecordStart)
+		public ComboBox_KeyRecordStartMain() : base(WmSetView.View.comboBox_MainKeyRecordStart)
 		{
 		}
 

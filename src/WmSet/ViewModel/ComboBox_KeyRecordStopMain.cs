@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class ComboBox_KeyRecordStopMain : ComboBoxBase
 	{
-		public ComboBox_KeyRecordStopMain() : base(WhiteMacro.WmSet.View.WmSetView.View.comboBox_MainKeyRecordStop)
+		public ComboBox_KeyRecordStopMain() : base(WmSetView.View.comboBox_MainKeyRecordStop)
 		{
 		}
 

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class NumericUpDown_InitLoopCount : NumericUpDownBase
 	{
-		public NumericUpDown_InitLoopCount() : base(WhiteMacro.WmSet.View.WmSetView.View.numericUpDown_InitLoopCount)
+		public NumericUpDown_InitLoopCount() : base(WmSetView.View.numericUpDown_InitLoopCount)
 		{
 		}
 	}

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using WhiteMacro.Common.ViewModel;
 using WhiteMacro.WmSet.View;
 
@@ -10,7 +9,7 @@ namespace WhiteMacro.WmSet.ViewModel
 	/// </summary>
 	public class NumericUpDown_InitPlaySpeed : NumericUpDownBase
 	{
-		public NumericUpDown_InitPlaySpeed() : base(WhiteMacro.WmSet.View.WmSetView.View.numericUpDown_InitPlaySpeed)
+		public NumericUpDown_InitPlaySpeed() : base(WmSetView.View.numericUpDown_InitPlaySpeed)
 		{
 		}
 	}

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 using WhiteMacro.Main.View;//WhiteMacroMainView
 using WhiteMacro.WmShortCut.Model;
 

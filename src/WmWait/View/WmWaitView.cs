@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 //当クラス
 using WhiteMacro.WmWait.Model;
