@@ -75,6 +75,7 @@ namespace WhiteMacro.Tests
         [Fact]
         public void Quit_EndsTheProcessWithoutFurtherInput()
         {
+            TestUi.ResetDataBase();
             Process app = Launch();
             try
             {
@@ -118,6 +119,7 @@ namespace WhiteMacro.Tests
         [Fact]
         public void SecondStart_ShowsRefusalAndExits()
         {
+            TestUi.ResetDataBase();
             Process first = Launch();
             try
             {
@@ -130,7 +132,7 @@ namespace WhiteMacro.Tests
             }
             finally
             {
-                first.Kill();
+                if (!first.HasExited) first.Kill();
             }
         }
 
